@@ -5,8 +5,8 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 export MSBUILDDISABLENODEREUSE=1 DOTNET_NOLOGO=1 DOTNET_CLI_TELEMETRY_OPTOUT=1
 archief=$(mktemp -d)
-trap 'kill $server 2>/dev/null || true; dotnet build-server shutdown >/dev/null 2>&1 || true; rm -rf "$archief"' EXIT
 server=
+trap 'kill $server 2>/dev/null || true; dotnet build-server shutdown >/dev/null 2>&1 || true; rm -rf "$archief"' EXIT
 dotnet build stubs/CertServer
 dotnet build tests/Dorviren.CertInstallatie.Tests
 dotnet stubs/CertServer/bin/Debug/net10.0/CertServer.dll & server=$!
