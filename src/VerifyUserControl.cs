@@ -41,7 +41,7 @@ namespace Dorviren.CertInstallatie.WindowsForms.Controls
 
         private bool VerifyData()
         {
-            bool e = true;
+            bool geldig = true;
 
             // Clear old messages first so a corrected field loses its hint.
             gebruikersnummerErrorLabel.Text = string.Empty;
@@ -52,30 +52,30 @@ namespace Dorviren.CertInstallatie.WindowsForms.Controls
             if (string.IsNullOrWhiteSpace(gebruikersnummerField.Text))
             {
                 gebruikersnummerErrorLabel.Text = ErrorMessages.GebruikersnummerEmpty;
-                e = false;
+                geldig = false;
             }
             else if (!Patterns.Gebruikersnummer.IsMatch(gebruikersnummerField.Text))
             {
                 gebruikersnummerErrorLabel.Text = ErrorMessages.GebruikersnummerInvalid;
-                e = false;
+                geldig = false;
             }
 
             if (string.IsNullOrWhiteSpace(verificatiecodeField.Text))
             {
                 verificatiecodeErrorLabel.Text = ErrorMessages.VerificatieCodeEmpty;
-                e = false;
+                geldig = false;
             }
             else if (!Patterns.VerificatieCode.IsMatch(verificatiecodeField.Text))
             {
                 verificatiecodeErrorLabel.Text = ErrorMessages.VerificatieCodeInvalid;
-                e = false;
+                geldig = false;
             }
 
             // Assigned even when validation fails; the click path raises the event only on
             // success.
             GebruikersIdentificatie = new(gebruikersnummerField.Text, verificatiecodeField.Text);
 
-            return e;
+            return geldig;
         }
 
         private void BevestigButton_Click(object sender, EventArgs e)
